@@ -1,0 +1,10 @@
+namespace librets {
+/// <summary>
+/// Holds no state, and its constructor does nothing.
+/// </summary>
+public class librets {
+	public librets() {
+	}
+}
+
+}
