@@ -44,7 +44,7 @@ public class MetadataColumnGroupList : IDisposable, System.Collections.IEnumerab
         // finalizer, cannot delete the same native list twice.
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          librets.libretsPINVOKE.delete_MetadataColumnGroupList(swigCPtr);
+          libretsPINVOKE.delete_MetadataColumnGroupList(swigCPtr);
         }
         // With the handle zeroed, a repeated Dispose skips the native side entirely.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -234,149 +234,149 @@ public class MetadataColumnGroupList : IDisposable, System.Collections.IEnumerab
       }
 
       public void Clear() {
-        librets.libretsPINVOKE.MetadataColumnGroupList_Clear(swigCPtr);
+        libretsPINVOKE.MetadataColumnGroupList_Clear(swigCPtr);
         // Native failures are held as a pending exception. The check comes right after the call so
         // the failure surfaces in this method.
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void Add(MetadataColumnGroup x) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_Add(swigCPtr, MetadataColumnGroup.getCPtr(x));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_Add(swigCPtr, MetadataColumnGroup.getCPtr(x));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       private uint size() {
-        uint ret = librets.libretsPINVOKE.MetadataColumnGroupList_size(swigCPtr);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        uint ret = libretsPINVOKE.MetadataColumnGroupList_size(swigCPtr);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       private uint capacity() {
-        uint ret = librets.libretsPINVOKE.MetadataColumnGroupList_capacity(swigCPtr);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        uint ret = libretsPINVOKE.MetadataColumnGroupList_capacity(swigCPtr);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       private void reserve(uint n) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_reserve(swigCPtr, n);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_reserve(swigCPtr, n);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       /// <summary>
       /// Lists made through the public constructors own their native storage and delete it on
       /// Dispose.
       /// </summary>
-      public MetadataColumnGroupList() : this(librets.libretsPINVOKE.new_MetadataColumnGroupList__SWIG_0(), true) {
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+      public MetadataColumnGroupList() : this(libretsPINVOKE.new_MetadataColumnGroupList__SWIG_0(), true) {
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
-      public MetadataColumnGroupList(MetadataColumnGroupList other) : this(librets.libretsPINVOKE.new_MetadataColumnGroupList__SWIG_1(MetadataColumnGroupList.getCPtr(other)), true) {
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+      public MetadataColumnGroupList(MetadataColumnGroupList other) : this(libretsPINVOKE.new_MetadataColumnGroupList__SWIG_1(MetadataColumnGroupList.getCPtr(other)), true) {
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
-      public MetadataColumnGroupList(int capacity) : this(librets.libretsPINVOKE.new_MetadataColumnGroupList__SWIG_2(capacity), true) {
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+      public MetadataColumnGroupList(int capacity) : this(libretsPINVOKE.new_MetadataColumnGroupList__SWIG_2(capacity), true) {
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       private MetadataColumnGroup getitemcopy(int index) {
-        IntPtr cPtr = librets.libretsPINVOKE.MetadataColumnGroupList_getitemcopy(swigCPtr, index);
+        IntPtr cPtr = libretsPINVOKE.MetadataColumnGroupList_getitemcopy(swigCPtr, index);
         MetadataColumnGroup ret = (cPtr == IntPtr.Zero) ? null : new MetadataColumnGroup(cPtr, false);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       private MetadataColumnGroup getitem(int index) {
-        IntPtr cPtr = librets.libretsPINVOKE.MetadataColumnGroupList_getitem(swigCPtr, index);
+        IntPtr cPtr = libretsPINVOKE.MetadataColumnGroupList_getitem(swigCPtr, index);
         // A zero native pointer becomes null instead of a wrapper. The pending-exception check
         // runs after the wrapper is built, so on error that wrapper is simply dropped.
         MetadataColumnGroup ret = (cPtr == IntPtr.Zero) ? null : new MetadataColumnGroup(cPtr, false);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       private void setitem(int index, MetadataColumnGroup val) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_setitem(swigCPtr, index, MetadataColumnGroup.getCPtr(val));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_setitem(swigCPtr, index, MetadataColumnGroup.getCPtr(val));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void AddRange(MetadataColumnGroupList values) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_AddRange(swigCPtr, MetadataColumnGroupList.getCPtr(values));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_AddRange(swigCPtr, MetadataColumnGroupList.getCPtr(values));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public MetadataColumnGroupList GetRange(int index, int count) {
-        IntPtr cPtr = librets.libretsPINVOKE.MetadataColumnGroupList_GetRange(swigCPtr, index, count);
+        IntPtr cPtr = libretsPINVOKE.MetadataColumnGroupList_GetRange(swigCPtr, index, count);
         // The returned list is built with true, so it owns its native storage and should be
         // disposed by the caller.
         MetadataColumnGroupList ret = (cPtr == IntPtr.Zero) ? null : new MetadataColumnGroupList(cPtr, true);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public void Insert(int index, MetadataColumnGroup x) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_Insert(swigCPtr, index, MetadataColumnGroup.getCPtr(x));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_Insert(swigCPtr, index, MetadataColumnGroup.getCPtr(x));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void InsertRange(int index, MetadataColumnGroupList values) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_InsertRange(swigCPtr, index, MetadataColumnGroupList.getCPtr(values));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_InsertRange(swigCPtr, index, MetadataColumnGroupList.getCPtr(values));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void RemoveAt(int index) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_RemoveAt(swigCPtr, index);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_RemoveAt(swigCPtr, index);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void RemoveRange(int index, int count) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_RemoveRange(swigCPtr, index, count);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_RemoveRange(swigCPtr, index, count);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public static MetadataColumnGroupList Repeat(MetadataColumnGroup value, int count) {
-        IntPtr cPtr = librets.libretsPINVOKE.MetadataColumnGroupList_Repeat(MetadataColumnGroup.getCPtr(value), count);
+        IntPtr cPtr = libretsPINVOKE.MetadataColumnGroupList_Repeat(MetadataColumnGroup.getCPtr(value), count);
         // A new owning list is returned. A zero pointer from native code becomes null.
         MetadataColumnGroupList ret = (cPtr == IntPtr.Zero) ? null : new MetadataColumnGroupList(cPtr, true);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public void Reverse() {
-        librets.libretsPINVOKE.MetadataColumnGroupList_Reverse__SWIG_0(swigCPtr);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_Reverse__SWIG_0(swigCPtr);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void Reverse(int index, int count) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_Reverse__SWIG_1(swigCPtr, index, count);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_Reverse__SWIG_1(swigCPtr, index, count);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void SetRange(int index, MetadataColumnGroupList values) {
-        librets.libretsPINVOKE.MetadataColumnGroupList_SetRange(swigCPtr, index, MetadataColumnGroupList.getCPtr(values));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupList_SetRange(swigCPtr, index, MetadataColumnGroupList.getCPtr(values));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public bool Contains(MetadataColumnGroup value) {
-        bool ret = librets.libretsPINVOKE.MetadataColumnGroupList_Contains(swigCPtr, MetadataColumnGroup.getCPtr(value));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        bool ret = libretsPINVOKE.MetadataColumnGroupList_Contains(swigCPtr, MetadataColumnGroup.getCPtr(value));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public int IndexOf(MetadataColumnGroup value) {
-        int ret = librets.libretsPINVOKE.MetadataColumnGroupList_IndexOf(swigCPtr, MetadataColumnGroup.getCPtr(value));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        int ret = libretsPINVOKE.MetadataColumnGroupList_IndexOf(swigCPtr, MetadataColumnGroup.getCPtr(value));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public int LastIndexOf(MetadataColumnGroup value) {
-        int ret = librets.libretsPINVOKE.MetadataColumnGroupList_LastIndexOf(swigCPtr, MetadataColumnGroup.getCPtr(value));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        int ret = libretsPINVOKE.MetadataColumnGroupList_LastIndexOf(swigCPtr, MetadataColumnGroup.getCPtr(value));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public bool Remove(MetadataColumnGroup value) {
-        bool ret = librets.libretsPINVOKE.MetadataColumnGroupList_Remove(swigCPtr, MetadataColumnGroup.getCPtr(value));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        bool ret = libretsPINVOKE.MetadataColumnGroupList_Remove(swigCPtr, MetadataColumnGroup.getCPtr(value));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

@@ -10,7 +10,7 @@ namespace librets {
 public class MetadataColumnGroupNormalization : MetadataElement {
   private HandleRef swigCPtr;
 
-  internal MetadataColumnGroupNormalization(IntPtr cPtr, bool cMemoryOwn) : base(librets.libretsPINVOKE.MetadataColumnGroupNormalization_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal MetadataColumnGroupNormalization(IntPtr cPtr, bool cMemoryOwn) : base(libretsPINVOKE.MetadataColumnGroupNormalization_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -29,7 +29,7 @@ public class MetadataColumnGroupNormalization : MetadataElement {
         // when base.Dispose runs below.
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          librets.libretsPINVOKE.delete_MetadataColumnGroupNormalization(swigCPtr);
+          libretsPINVOKE.delete_MetadataColumnGroupNormalization(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -40,38 +40,38 @@ public class MetadataColumnGroupNormalization : MetadataElement {
 
   public override MetadataElement.MetadataType GetMetadataType() {
     // The native integer is cast straight to MetadataType, with no range check.
-    MetadataElement.MetadataType ret = (MetadataElement.MetadataType)librets.libretsPINVOKE.MetadataColumnGroupNormalization_GetMetadataType(swigCPtr);
-    if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+    MetadataElement.MetadataType ret = (MetadataElement.MetadataType)libretsPINVOKE.MetadataColumnGroupNormalization_GetMetadataType(swigCPtr);
+    if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override string GetId() {
-    string ret = librets.libretsPINVOKE.MetadataColumnGroupNormalization_GetId(swigCPtr);
-    if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+    string ret = libretsPINVOKE.MetadataColumnGroupNormalization_GetId(swigCPtr);
+    if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string GetTypeIdentifier() {
-    string ret = librets.libretsPINVOKE.MetadataColumnGroupNormalization_GetTypeIdentifier(swigCPtr);
-    if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+    string ret = libretsPINVOKE.MetadataColumnGroupNormalization_GetTypeIdentifier(swigCPtr);
+    if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public int GetSequence() {
-    int ret = librets.libretsPINVOKE.MetadataColumnGroupNormalization_GetSequence(swigCPtr);
-    if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+    int ret = libretsPINVOKE.MetadataColumnGroupNormalization_GetSequence(swigCPtr);
+    if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string GetColumnLabel() {
-    string ret = librets.libretsPINVOKE.MetadataColumnGroupNormalization_GetColumnLabel(swigCPtr);
-    if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+    string ret = libretsPINVOKE.MetadataColumnGroupNormalization_GetColumnLabel(swigCPtr);
+    if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string GetSystemName() {
-    string ret = librets.libretsPINVOKE.MetadataColumnGroupNormalization_GetSystemName(swigCPtr);
-    if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+    string ret = libretsPINVOKE.MetadataColumnGroupNormalization_GetSystemName(swigCPtr);
+    if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -79,8 +79,8 @@ public class MetadataColumnGroupNormalization : MetadataElement {
   /// An entry made here owns its native object. Entries read from a list are built with false and
   /// do not.
   /// </summary>
-  public MetadataColumnGroupNormalization() : this(librets.libretsPINVOKE.new_MetadataColumnGroupNormalization(), true) {
-    if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+  public MetadataColumnGroupNormalization() : this(libretsPINVOKE.new_MetadataColumnGroupNormalization(), true) {
+    if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

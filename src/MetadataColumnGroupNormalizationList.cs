@@ -43,7 +43,7 @@ public class MetadataColumnGroupNormalizationList : IDisposable, System.Collecti
         // finalizer, cannot free the list again.
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          librets.libretsPINVOKE.delete_MetadataColumnGroupNormalizationList(swigCPtr);
+          libretsPINVOKE.delete_MetadataColumnGroupNormalizationList(swigCPtr);
         }
         // Once the handle is zero, later Dispose calls do nothing native.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -232,150 +232,150 @@ public class MetadataColumnGroupNormalizationList : IDisposable, System.Collecti
       }
 
       public void Clear() {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_Clear(swigCPtr);
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_Clear(swigCPtr);
         // Native failures wait as a pending exception. Checking right after the call makes the
         // failure surface here.
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void Add(MetadataColumnGroupNormalization x) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_Add(swigCPtr, MetadataColumnGroupNormalization.getCPtr(x));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_Add(swigCPtr, MetadataColumnGroupNormalization.getCPtr(x));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       private uint size() {
-        uint ret = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_size(swigCPtr);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        uint ret = libretsPINVOKE.MetadataColumnGroupNormalizationList_size(swigCPtr);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       private uint capacity() {
-        uint ret = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_capacity(swigCPtr);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        uint ret = libretsPINVOKE.MetadataColumnGroupNormalizationList_capacity(swigCPtr);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       private void reserve(uint n) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_reserve(swigCPtr, n);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_reserve(swigCPtr, n);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       /// <summary>
       /// The public constructors create a native list this wrapper owns and deletes on Dispose.
       /// </summary>
-      public MetadataColumnGroupNormalizationList() : this(librets.libretsPINVOKE.new_MetadataColumnGroupNormalizationList__SWIG_0(), true) {
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+      public MetadataColumnGroupNormalizationList() : this(libretsPINVOKE.new_MetadataColumnGroupNormalizationList__SWIG_0(), true) {
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
-      public MetadataColumnGroupNormalizationList(MetadataColumnGroupNormalizationList other) : this(librets.libretsPINVOKE.new_MetadataColumnGroupNormalizationList__SWIG_1(MetadataColumnGroupNormalizationList.getCPtr(other)), true) {
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+      public MetadataColumnGroupNormalizationList(MetadataColumnGroupNormalizationList other) : this(libretsPINVOKE.new_MetadataColumnGroupNormalizationList__SWIG_1(MetadataColumnGroupNormalizationList.getCPtr(other)), true) {
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
-      public MetadataColumnGroupNormalizationList(int capacity) : this(librets.libretsPINVOKE.new_MetadataColumnGroupNormalizationList__SWIG_2(capacity), true) {
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+      public MetadataColumnGroupNormalizationList(int capacity) : this(libretsPINVOKE.new_MetadataColumnGroupNormalizationList__SWIG_2(capacity), true) {
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       private MetadataColumnGroupNormalization getitemcopy(int index) {
-        IntPtr cPtr = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_getitemcopy(swigCPtr, index);
+        IntPtr cPtr = libretsPINVOKE.MetadataColumnGroupNormalizationList_getitemcopy(swigCPtr, index);
         // The entry wrapper is built with false, so disposing it never deletes storage still held
         // by the list.
         MetadataColumnGroupNormalization ret = (cPtr == IntPtr.Zero) ? null : new MetadataColumnGroupNormalization(cPtr, false);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       private MetadataColumnGroupNormalization getitem(int index) {
-        IntPtr cPtr = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_getitem(swigCPtr, index);
+        IntPtr cPtr = libretsPINVOKE.MetadataColumnGroupNormalizationList_getitem(swigCPtr, index);
         // A zero native pointer gives null. The pending-exception check follows construction, so
         // on error the wrapper is discarded.
         MetadataColumnGroupNormalization ret = (cPtr == IntPtr.Zero) ? null : new MetadataColumnGroupNormalization(cPtr, false);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       private void setitem(int index, MetadataColumnGroupNormalization val) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_setitem(swigCPtr, index, MetadataColumnGroupNormalization.getCPtr(val));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_setitem(swigCPtr, index, MetadataColumnGroupNormalization.getCPtr(val));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void AddRange(MetadataColumnGroupNormalizationList values) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_AddRange(swigCPtr, MetadataColumnGroupNormalizationList.getCPtr(values));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_AddRange(swigCPtr, MetadataColumnGroupNormalizationList.getCPtr(values));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public MetadataColumnGroupNormalizationList GetRange(int index, int count) {
-        IntPtr cPtr = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_GetRange(swigCPtr, index, count);
+        IntPtr cPtr = libretsPINVOKE.MetadataColumnGroupNormalizationList_GetRange(swigCPtr, index, count);
         // Built with true: the caller owns this new native list and should dispose it.
         MetadataColumnGroupNormalizationList ret = (cPtr == IntPtr.Zero) ? null : new MetadataColumnGroupNormalizationList(cPtr, true);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public void Insert(int index, MetadataColumnGroupNormalization x) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_Insert(swigCPtr, index, MetadataColumnGroupNormalization.getCPtr(x));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_Insert(swigCPtr, index, MetadataColumnGroupNormalization.getCPtr(x));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void InsertRange(int index, MetadataColumnGroupNormalizationList values) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_InsertRange(swigCPtr, index, MetadataColumnGroupNormalizationList.getCPtr(values));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_InsertRange(swigCPtr, index, MetadataColumnGroupNormalizationList.getCPtr(values));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void RemoveAt(int index) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_RemoveAt(swigCPtr, index);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_RemoveAt(swigCPtr, index);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void RemoveRange(int index, int count) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_RemoveRange(swigCPtr, index, count);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_RemoveRange(swigCPtr, index, count);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public static MetadataColumnGroupNormalizationList Repeat(MetadataColumnGroupNormalization value, int count) {
-        IntPtr cPtr = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_Repeat(MetadataColumnGroupNormalization.getCPtr(value), count);
+        IntPtr cPtr = libretsPINVOKE.MetadataColumnGroupNormalizationList_Repeat(MetadataColumnGroupNormalization.getCPtr(value), count);
         // Returns a new list that owns its native storage. A zero pointer from native code becomes
         // null.
         MetadataColumnGroupNormalizationList ret = (cPtr == IntPtr.Zero) ? null : new MetadataColumnGroupNormalizationList(cPtr, true);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public void Reverse() {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_Reverse__SWIG_0(swigCPtr);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_Reverse__SWIG_0(swigCPtr);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void Reverse(int index, int count) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_Reverse__SWIG_1(swigCPtr, index, count);
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_Reverse__SWIG_1(swigCPtr, index, count);
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void SetRange(int index, MetadataColumnGroupNormalizationList values) {
-        librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_SetRange(swigCPtr, index, MetadataColumnGroupNormalizationList.getCPtr(values));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        libretsPINVOKE.MetadataColumnGroupNormalizationList_SetRange(swigCPtr, index, MetadataColumnGroupNormalizationList.getCPtr(values));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
       }
 
       public bool Contains(MetadataColumnGroupNormalization value) {
-        bool ret = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_Contains(swigCPtr, MetadataColumnGroupNormalization.getCPtr(value));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        bool ret = libretsPINVOKE.MetadataColumnGroupNormalizationList_Contains(swigCPtr, MetadataColumnGroupNormalization.getCPtr(value));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public int IndexOf(MetadataColumnGroupNormalization value) {
-        int ret = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_IndexOf(swigCPtr, MetadataColumnGroupNormalization.getCPtr(value));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        int ret = libretsPINVOKE.MetadataColumnGroupNormalizationList_IndexOf(swigCPtr, MetadataColumnGroupNormalization.getCPtr(value));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public int LastIndexOf(MetadataColumnGroupNormalization value) {
-        int ret = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_LastIndexOf(swigCPtr, MetadataColumnGroupNormalization.getCPtr(value));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        int ret = libretsPINVOKE.MetadataColumnGroupNormalizationList_LastIndexOf(swigCPtr, MetadataColumnGroupNormalization.getCPtr(value));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 
       public bool Remove(MetadataColumnGroupNormalization value) {
-        bool ret = librets.libretsPINVOKE.MetadataColumnGroupNormalizationList_Remove(swigCPtr, MetadataColumnGroupNormalization.getCPtr(value));
-        if (librets.libretsPINVOKE.SWIGPendingException.Pending) throw librets.libretsPINVOKE.SWIGPendingException.Retrieve();
+        bool ret = libretsPINVOKE.MetadataColumnGroupNormalizationList_Remove(swigCPtr, MetadataColumnGroupNormalization.getCPtr(value));
+        if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

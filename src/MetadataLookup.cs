@@ -8,6 +8,8 @@ using System.Runtime.InteropServices;
 /// derived pointer for the lookup-specific calls.
 /// </summary>
 public class MetadataLookup : MetadataElement {
+  private HandleRef swigCPtr;
+
   internal MetadataLookup(IntPtr cPtr, bool cMemoryOwn) : base(libretsPINVOKE.MetadataLookup_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }

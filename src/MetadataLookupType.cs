@@ -8,6 +8,8 @@ using System.Runtime.InteropServices;
 /// base class.
 /// </summary>
 public class MetadataLookupType : MetadataElement {
+  private HandleRef swigCPtr;
+
   internal MetadataLookupType(IntPtr cPtr, bool cMemoryOwn) : base(libretsPINVOKE.MetadataLookupType_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
