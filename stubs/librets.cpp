@@ -4,6 +4,7 @@
 // method that calls it. Strings handed to .NET are malloc'ed UTF-8 copies that the marshaller
 // frees; bools are returned as ints. No C++ exception crosses into .NET: each is caught and
 // reported through the callbacks that libretsPINVOKE registers, and the wrapper throws it.
+#include <algorithm>
 #include <cstdlib>
 #include <cstring>
 #include <map>
@@ -102,10 +103,12 @@ EXPORT void MetadataElement_SetAttribute(MetadataElement* self, const char* name
   EXPORT CLASS* new_##CLASS() { return new CLASS(); } \
   EXPORT void delete_##CLASS(CLASS* self) { delete self; } \
   EXPORT MetadataElement* CLASS##_SWIGUpcast(CLASS* self) { return self; }
+#define TYPE_GETTER(CLASS) \
+  EXPORT int CLASS##_GetMetadataType(CLASS* self) { return self->GetMetadataType(); }
 #define ELEMENT_KIND(CLASS) \
   ELEMENT(CLASS) \
-  EXPORT char* CLASS##_GetId(CLASS* self) { return copy(self->GetId()); } \
-  EXPORT int CLASS##_GetMetadataType(CLASS* self) { return self->GetMetadataType(); }
+  TYPE_GETTER(CLASS) \
+  EXPORT char* CLASS##_GetId(CLASS* self) { return copy(self->GetId()); }
 #define STRING_GETTER(CLASS, NAME) \
   EXPORT char* CLASS##_Get##NAME(CLASS* self) { return copy(self->GetStringAttribute(#NAME)); }
 #define BOOL_GETTER(CLASS, NAME) \
@@ -133,7 +136,8 @@ STRING_GETTER(MetadataLookupType, Value)
 STRING_GETTER(MetadataLookupType, LongValue)
 STRING_GETTER(MetadataLookupType, ShortValue)
 
-ELEMENT_KIND(MetadataForeignKey)
+ELEMENT(MetadataForeignKey)
+TYPE_GETTER(MetadataForeignKey)
 EXPORT char* MetadataForeignKey_GetID(MetadataForeignKey* self) { return copy(self->GetId()); }
 STRING_GETTER(MetadataForeignKey, ForeignKeyID)
 STRING_GETTER(MetadataForeignKey, ParentResourceID)
@@ -158,6 +162,135 @@ ELEMENT(MetadataFilterType)
 ELEMENT(MetadataColumnGroup)
 ELEMENT(MetadataColumnGroupControl)
 ELEMENT(MetadataColumnGroupTable)
+
+// ---- Metadata lists ----
+
+// A list is a vector of element pointers; it does not own its elements. Index errors follow the
+// .NET list: an index outside the list or a negative index or count is out of range, and an index
+// and count that run past the end are an argument error.
+template <class T> struct List {
+  typedef std::vector<T*> Vector;
+
+  static void checkIndex(int index, int size) {
+    if (index < 0 || index >= size) throw std::out_of_range("index");
+  }
+  static void checkRange(const Vector& v, int index, int count) {
+    if (index < 0) throw std::out_of_range("index");
+    if (count < 0) throw std::out_of_range("count");
+    if (index + count > (int)v.size()) throw std::invalid_argument("index and count do not denote a valid range of elements");
+  }
+  static int indexOf(const Vector& v, T* value) {
+    typename Vector::const_iterator found = std::find(v.begin(), v.end(), value);
+    return found == v.end() ? -1 : (int)(found - v.begin());
+  }
+  static int lastIndexOf(const Vector& v, T* value) {
+    typename Vector::const_reverse_iterator found = std::find(v.rbegin(), v.rend(), value);
+    return found == v.rend() ? -1 : (int)(v.rend() - found) - 1;
+  }
+  static Vector* withCapacity(int capacity) {
+    if (capacity < 0) throw std::out_of_range("capacity");
+    Vector* v = new Vector();
+    v->reserve(capacity);
+    return v;
+  }
+  static T* getitem(Vector* v, int index) {
+    checkIndex(index, (int)v->size());
+    return (*v)[index];
+  }
+  static void setitem(Vector* v, int index, T* value) {
+    checkIndex(index, (int)v->size());
+    (*v)[index] = value;
+  }
+  static void insert(Vector* v, int index, T* value) {
+    checkIndex(index, (int)v->size() + 1);
+    v->insert(v->begin() + index, value);
+  }
+  static void insertRange(Vector* v, int index, Vector* values) {
+    checkIndex(index, (int)v->size() + 1);
+    v->insert(v->begin() + index, values->begin(), values->end());
+  }
+  static void removeAt(Vector* v, int index) {
+    checkIndex(index, (int)v->size());
+    v->erase(v->begin() + index);
+  }
+  static Vector* getRange(Vector* v, int index, int count) {
+    checkRange(*v, index, count);
+    return new Vector(v->begin() + index, v->begin() + index + count);
+  }
+  static void removeRange(Vector* v, int index, int count) {
+    checkRange(*v, index, count);
+    v->erase(v->begin() + index, v->begin() + index + count);
+  }
+  static Vector* repeat(T* value, int count) {
+    if (count < 0) throw std::out_of_range("count");
+    return new Vector(count, value);
+  }
+  static void reverse(Vector* v, int index, int count) {
+    checkRange(*v, index, count);
+    std::reverse(v->begin() + index, v->begin() + index + count);
+  }
+  static void setRange(Vector* v, int index, Vector* values) {
+    checkRange(*v, index, (int)values->size());
+    std::copy(values->begin(), values->end(), v->begin() + index);
+  }
+  static bool remove(Vector* v, T* value) {
+    int index = indexOf(*v, value);
+    if (index >= 0) v->erase(v->begin() + index);
+    return index >= 0;
+  }
+};
+
+#define LIST(NAME, T) \
+  typedef List<T>::Vector NAME; \
+  EXPORT NAME* new_##NAME##__SWIG_0() { return new NAME(); } \
+  EXPORT NAME* new_##NAME##__SWIG_1(NAME* other) { return new NAME(*other); } \
+  EXPORT NAME* new_##NAME##__SWIG_2(int capacity) { \
+    return guarded<NAME*>(NULL, [&] { return List<T>::withCapacity(capacity); }); } \
+  EXPORT void delete_##NAME(NAME* self) { delete self; } \
+  EXPORT void NAME##_Clear(NAME* self) { self->clear(); } \
+  EXPORT void NAME##_Add(NAME* self, T* x) { self->push_back(x); } \
+  EXPORT unsigned NAME##_size(NAME* self) { return self->size(); } \
+  EXPORT unsigned NAME##_capacity(NAME* self) { return self->capacity(); } \
+  EXPORT void NAME##_reserve(NAME* self, unsigned n) { self->reserve(n); } \
+  EXPORT T* NAME##_getitemcopy(NAME* self, int index) { \
+    return guarded<T*>(NULL, [&] { return List<T>::getitem(self, index); }); } \
+  EXPORT T* NAME##_getitem(NAME* self, int index) { \
+    return guarded<T*>(NULL, [&] { return List<T>::getitem(self, index); }); } \
+  EXPORT void NAME##_setitem(NAME* self, int index, T* val) { \
+    guarded(0, [&] { List<T>::setitem(self, index, val); return 0; }); } \
+  EXPORT void NAME##_AddRange(NAME* self, NAME* values) { \
+    self->insert(self->end(), values->begin(), values->end()); } \
+  EXPORT NAME* NAME##_GetRange(NAME* self, int index, int count) { \
+    return guarded<NAME*>(NULL, [&] { return List<T>::getRange(self, index, count); }); } \
+  EXPORT void NAME##_Insert(NAME* self, int index, T* x) { \
+    guarded(0, [&] { List<T>::insert(self, index, x); return 0; }); } \
+  EXPORT void NAME##_InsertRange(NAME* self, int index, NAME* values) { \
+    guarded(0, [&] { List<T>::insertRange(self, index, values); return 0; }); } \
+  EXPORT void NAME##_RemoveAt(NAME* self, int index) { \
+    guarded(0, [&] { List<T>::removeAt(self, index); return 0; }); } \
+  EXPORT void NAME##_RemoveRange(NAME* self, int index, int count) { \
+    guarded(0, [&] { List<T>::removeRange(self, index, count); return 0; }); } \
+  EXPORT NAME* NAME##_Repeat(T* value, int count) { \
+    return guarded<NAME*>(NULL, [&] { return List<T>::repeat(value, count); }); } \
+  EXPORT void NAME##_Reverse__SWIG_0(NAME* self) { std::reverse(self->begin(), self->end()); } \
+  EXPORT void NAME##_Reverse__SWIG_1(NAME* self, int index, int count) { \
+    guarded(0, [&] { List<T>::reverse(self, index, count); return 0; }); } \
+  EXPORT void NAME##_SetRange(NAME* self, int index, NAME* values) { \
+    guarded(0, [&] { List<T>::setRange(self, index, values); return 0; }); } \
+  EXPORT int NAME##_Contains(NAME* self, T* value) { return List<T>::indexOf(*self, value) >= 0; } \
+  EXPORT int NAME##_IndexOf(NAME* self, T* value) { return List<T>::indexOf(*self, value); } \
+  EXPORT int NAME##_LastIndexOf(NAME* self, T* value) { return List<T>::lastIndexOf(*self, value); } \
+  EXPORT int NAME##_Remove(NAME* self, T* value) { return List<T>::remove(self, value); }
+
+LIST(MetadataResourceList, MetadataResource)
+LIST(MetadataSearchHelpList, MetadataSearchHelp)
+LIST(MetadataLookupList, MetadataLookup)
+LIST(MetadataForeignKeyList, MetadataForeignKey)
+LIST(MetadataFilterTypeList, MetadataFilterType)
+LIST(MetadataColumnGroupList, MetadataColumnGroup)
+LIST(MetadataColumnGrouptControlList, MetadataColumnGroupControl)
+LIST(MetadataColumnGroupTableList, MetadataColumnGroupTable)
+LIST(MetadataColumnGroupNormalizationList, MetadataColumnGroupNormalization)
 
 // ---- StringVector ----
 
