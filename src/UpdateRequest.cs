@@ -9,7 +9,8 @@ using System.Runtime.InteropServices;
 /// </summary>
 public class UpdateRequest : IDisposable {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
+  // Internal too, so that a holder taking the request over can release this wrapper's ownership.
+  protected internal bool swigCMemOwn;
 
   internal UpdateRequest(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;

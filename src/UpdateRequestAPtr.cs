@@ -51,6 +51,8 @@ public class UpdateRequestAPtr : IDisposable {
 
   public UpdateRequestAPtr(UpdateRequest t) : this(libretsPINVOKE.new_UpdateRequestAPtr__SWIG_1(UpdateRequest.getCPtr(t)), true) {
     if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
+    // The holder now owns the request, so its wrapper must no longer free it.
+    if (t != null) t.swigCMemOwn = false;
   }
 
   public UpdateRequestAPtr(UpdateRequestAPtr arg0) : this(libretsPINVOKE.new_UpdateRequestAPtr__SWIG_2(UpdateRequestAPtr.getCPtr(arg0)), true) {
@@ -74,6 +76,7 @@ public class UpdateRequestAPtr : IDisposable {
   public void reset(UpdateRequest t) {
     libretsPINVOKE.UpdateRequestAPtr_reset(swigCPtr, UpdateRequest.getCPtr(t));
     if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
+    if (t != null) t.swigCMemOwn = false;
   }
 
   public string GetDelimiter() {

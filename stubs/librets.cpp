@@ -8,6 +8,7 @@
 #include <cstdlib>
 #include <cstring>
 #include <map>
+#include <memory>
 #include <stdexcept>
 #include <string>
 #include <vector>
@@ -305,10 +306,93 @@ EXPORT char* StringVector_getitem(StringVector* self, int index) {
   });
 }
 
+// ---- Holders ----
+
+// A holder owns the object it holds, as an auto pointer: made from an object it takes it over,
+// made from another holder it takes that one's object and leaves it empty, and reset frees the old
+// object.
+#define AUTO_PTR(NAME, T) \
+  typedef std::unique_ptr<T> NAME; \
+  EXPORT NAME* new_##NAME##__SWIG_0() { return new NAME(); } \
+  EXPORT NAME* new_##NAME##__SWIG_1(T* t) { return new NAME(t); } \
+  EXPORT NAME* new_##NAME##__SWIG_2(NAME* other) { return new NAME(std::move(*other)); } \
+  EXPORT void delete_##NAME(NAME* self) { delete self; } \
+  EXPORT T* NAME##___deref__(NAME* self) { return self->get(); } \
+  EXPORT void NAME##_reset(NAME* self, T* t) { if (t != self->get()) self->reset(t); }
+
+// Values by key, with the keys in the order first set.
+class OrderedMap {
+ public:
+  void Set(const std::string& key, const std::string& value) {
+    if (values.find(key) == values.end()) keys.push_back(key);
+    values[key] = value;
+  }
+  std::string Get(const std::string& key) const {
+    std::map<std::string, std::string>::const_iterator found = values.find(key);
+    return found == values.end() ? "" : found->second;
+  }
+  const std::vector<std::string>& Keys() const { return keys; }
+
+ private:
+  std::vector<std::string> keys;
+  std::map<std::string, std::string> values;
+};
+
 // ---- Update request ----
 
 class UpdateRequest {
+ public:
+  enum { UPDATE_OK = 0, AUTO_POPULATE = 1, VALIDATE_ONLY = 2 };
+
+  OrderedMap fields;
+  OrderedMap warningResponses;
+  std::string delimiter = "09";
+  std::string updateType;
+  int validateFlag = UPDATE_OK;
 };
 
 EXPORT UpdateRequest* new_UpdateRequest() { return new UpdateRequest(); }
 EXPORT void delete_UpdateRequest(UpdateRequest* self) { delete self; }
+
+AUTO_PTR(UpdateRequestAPtr, UpdateRequest)
+
+EXPORT char* UpdateRequestAPtr_GetDelimiter(UpdateRequestAPtr* self) { return copy((*self)->delimiter); }
+EXPORT void UpdateRequestAPtr_SetDelimiter(UpdateRequestAPtr* self, const char* delimiter) {
+  (*self)->delimiter = delimiter;
+}
+EXPORT StringVector* UpdateRequestAPtr_GetAllFields(UpdateRequestAPtr* self) {
+  return new StringVector((*self)->fields.Keys());
+}
+EXPORT char* UpdateRequestAPtr_GetField(UpdateRequestAPtr* self, const char* key) {
+  return copy((*self)->fields.Get(key));
+}
+EXPORT void UpdateRequestAPtr_SetField(UpdateRequestAPtr* self, const char* key, const char* value) {
+  (*self)->fields.Set(key, value);
+}
+EXPORT int UpdateRequestAPtr_UPDATE_OK_get(UpdateRequestAPtr*) { return UpdateRequest::UPDATE_OK; }
+EXPORT int UpdateRequestAPtr_AUTO_POPULATE_get(UpdateRequestAPtr*) { return UpdateRequest::AUTO_POPULATE; }
+EXPORT int UpdateRequestAPtr_VALIDATE_ONLY_get(UpdateRequestAPtr*) { return UpdateRequest::VALIDATE_ONLY; }
+EXPORT char* UpdateRequestAPtr_GetUpdateType(UpdateRequestAPtr* self) { return copy((*self)->updateType); }
+EXPORT void UpdateRequestAPtr_SetUpdateType(UpdateRequestAPtr* self, const char* updateType) {
+  (*self)->updateType = updateType;
+}
+EXPORT int UpdateRequestAPtr_GetValidateFlag(UpdateRequestAPtr* self) { return (*self)->validateFlag; }
+EXPORT void UpdateRequestAPtr_SetValidateFlag(UpdateRequestAPtr* self, int flag) { (*self)->validateFlag = flag; }
+EXPORT StringVector* UpdateRequestAPtr_GetAllWarnings(UpdateRequestAPtr* self) {
+  return new StringVector((*self)->warningResponses.Keys());
+}
+// Warning responses are keyed by the warning number's text, whether given as a number or as text.
+EXPORT char* UpdateRequestAPtr_GetWarningResponse__SWIG_1(UpdateRequestAPtr* self, const char* warningNumber) {
+  return copy((*self)->warningResponses.Get(warningNumber));
+}
+EXPORT char* UpdateRequestAPtr_GetWarningResponse__SWIG_0(UpdateRequestAPtr* self, int warningNumber) {
+  return UpdateRequestAPtr_GetWarningResponse__SWIG_1(self, std::to_string(warningNumber).c_str());
+}
+EXPORT void UpdateRequestAPtr_SetWarningResponse__SWIG_1(UpdateRequestAPtr* self, const char* warningNumber,
+                                                         const char* userResponse) {
+  (*self)->warningResponses.Set(warningNumber, userResponse);
+}
+EXPORT void UpdateRequestAPtr_SetWarningResponse__SWIG_0(UpdateRequestAPtr* self, int warningNumber,
+                                                         const char* userResponse) {
+  UpdateRequestAPtr_SetWarningResponse__SWIG_1(self, std::to_string(warningNumber).c_str(), userResponse);
+}
