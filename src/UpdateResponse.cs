@@ -9,7 +9,8 @@ using System.Runtime.InteropServices;
 /// </summary>
 public class UpdateResponse : IDisposable {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
+  // Internal too, so that a holder taking the response over can release this wrapper's ownership.
+  protected internal bool swigCMemOwn;
 
   internal UpdateResponse(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;

@@ -51,6 +51,8 @@ public class UpdateResponseAPtr : IDisposable {
 
   public UpdateResponseAPtr(UpdateResponse t) : this(libretsPINVOKE.new_UpdateResponseAPtr__SWIG_1(UpdateResponse.getCPtr(t)), true) {
     if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
+    // The holder now owns the response, so its wrapper must no longer free it.
+    if (t != null) t.swigCMemOwn = false;
   }
 
   public UpdateResponseAPtr(UpdateResponseAPtr arg0) : this(libretsPINVOKE.new_UpdateResponseAPtr__SWIG_2(UpdateResponseAPtr.getCPtr(arg0)), true) {
@@ -74,6 +76,7 @@ public class UpdateResponseAPtr : IDisposable {
   public void reset(UpdateResponse t) {
     libretsPINVOKE.UpdateResponseAPtr_reset(swigCPtr, UpdateResponse.getCPtr(t));
     if (libretsPINVOKE.SWIGPendingException.Pending) throw libretsPINVOKE.SWIGPendingException.Retrieve();
+    if (t != null) t.swigCMemOwn = false;
   }
 
   public StringVector GetColumns() {

@@ -396,3 +396,183 @@ EXPORT void UpdateRequestAPtr_SetWarningResponse__SWIG_0(UpdateRequestAPtr* self
                                                          const char* userResponse) {
   UpdateRequestAPtr_SetWarningResponse__SWIG_1(self, std::to_string(warningNumber).c_str(), userResponse);
 }
+
+// ---- Update response ----
+
+enum EncodingType { ISO_8859_1, UTF_8 };
+
+// One line of an ERRORBLOCK or WARNINGBLOCK; responseRequired is for warnings only.
+struct ReplyDetail {
+  std::string fieldName;
+  int number;
+  int offset;
+  std::string text;
+  int responseRequired;
+};
+
+static std::string unescape(const std::string& text) {
+  static const char* const entities[][2] = {
+    {"&lt;", "<"}, {"&gt;", ">"}, {"&quot;", "\""}, {"&apos;", "'"}, {"&amp;", "&"}
+  };
+  std::string result;
+  for (size_t i = 0; i < text.size(); i++) {
+    size_t e = 0;
+    while (e < 5 && text.compare(i, strlen(entities[e][0]), entities[e][0]) != 0) e++;
+    if (e < 5) {
+      result += entities[e][1];
+      i += strlen(entities[e][0]) - 1;
+    } else {
+      result += text[i];
+    }
+  }
+  return result;
+}
+
+// The value of name="..." inside a tag's text, or "" when the tag has no such attribute.
+static std::string attribute(const std::string& tag, const std::string& name) {
+  size_t start = tag.find(" " + name + "=\"");
+  if (start == std::string::npos) return "";
+  start += name.size() + 3;
+  return unescape(tag.substr(start, tag.find('"', start) - start));
+}
+
+// A data line starts and ends with the delimiter; the values lie between.
+static StringVector split(const std::string& line, char delimiter) {
+  StringVector values;
+  size_t start = line.empty() || line[0] != delimiter ? 0 : 1;
+  size_t end = line.size() > start && line[line.size() - 1] == delimiter ? line.size() - 1 : line.size();
+  while (start <= end) {
+    size_t next = line.find(delimiter, start);
+    if (next == std::string::npos || next > end) next = end;
+    values.push_back(unescape(line.substr(start, next - start)));
+    start = next + 1;
+  }
+  return values;
+}
+
+static ReplyDetail detail(const StringVector& values) {
+  StringVector v(values);
+  v.resize(5);
+  ReplyDetail d = {v[0], atoi(v[1].c_str()), atoi(v[2].c_str()), v[3], atoi(v[4].c_str())};
+  return d;
+}
+
+// Moves a cursor to the next of count items and says whether there was one.
+static bool next(int& cursor, size_t count) {
+  if (cursor < (int)count) cursor++;
+  return cursor < (int)count;
+}
+
+template <class T> static const T& current(const std::vector<T>& items, int cursor, const char* what) {
+  if (cursor < 0 || cursor >= (int)items.size()) throw std::invalid_argument(std::string("no current ") + what);
+  return items[cursor];
+}
+
+class UpdateResponse {
+ public:
+  int replyCode = 0;
+  std::string replyText;
+  StringVector columns;
+  std::vector<StringVector> rows;
+  std::vector<ReplyDetail> errors;
+  std::vector<ReplyDetail> warnings;
+  int row = -1;
+  int error = -1;
+  int warning = -1;
+  int encoding = ISO_8859_1;
+
+  // Reads a reply body in this response's encoding.
+  void Parse(const unsigned char* bytes, int length) {
+    std::string body;
+    for (int i = 0; i < length; i++) {
+      if (encoding == UTF_8 || bytes[i] < 0x80) {
+        body += (char)bytes[i];
+      } else {
+        body += (char)(0xC0 | (bytes[i] >> 6));
+        body += (char)(0x80 | (bytes[i] & 0x3F));
+      }
+    }
+    char delimiter = '\t';
+    for (size_t open = body.find('<'); open != std::string::npos; open = body.find('<', open + 1)) {
+      size_t close = body.find('>', open);
+      if (close == std::string::npos) break;
+      std::string tag = body.substr(open, close - open);
+      std::string name = tag.substr(1, tag.find_first_of(" /", 1) - 1);
+      std::string content;
+      if (name == "COLUMNS" || name == "DATA" || name == "ERRORDATA" || name == "WARNINGDATA") {
+        size_t end = body.find("</" + name + ">", close);
+        content = body.substr(close + 1, end == std::string::npos ? std::string::npos : end - close - 1);
+      }
+      if (name == "RETS") {
+        replyCode = atoi(attribute(tag, "ReplyCode").c_str());
+        replyText = attribute(tag, "ReplyText");
+      } else if (name == "DELIMITER") {
+        delimiter = (char)strtol(attribute(tag, "value").c_str(), NULL, 16);
+      } else if (name == "COLUMNS") {
+        columns = split(content, delimiter);
+      } else if (name == "DATA") {
+        rows.push_back(split(content, delimiter));
+      } else if (name == "ERRORDATA") {
+        errors.push_back(detail(split(content, delimiter)));
+      } else if (name == "WARNINGDATA") {
+        warnings.push_back(detail(split(content, delimiter)));
+      }
+    }
+  }
+
+  std::string GetString(int columnIndex) const {
+    const StringVector& values = current(rows, row, "row");
+    if (columnIndex < 0 || columnIndex >= (int)values.size()) throw std::invalid_argument("no such column");
+    return values[columnIndex];
+  }
+
+  std::string GetString(const std::string& columnName) const {
+    StringVector::const_iterator found = std::find(columns.begin(), columns.end(), columnName);
+    if (found == columns.end()) throw std::invalid_argument("no column named " + columnName);
+    return GetString((int)(found - columns.begin()));
+  }
+};
+
+EXPORT UpdateResponse* new_UpdateResponse() { return new UpdateResponse(); }
+EXPORT void delete_UpdateResponse(UpdateResponse* self) { delete self; }
+
+// The server's part, called only by tests and runs by hand: loads a reply body into a response.
+EXPORT void UpdateResponse_Parse(UpdateResponse* self, const unsigned char* body, int length) {
+  self->Parse(body, length);
+}
+
+AUTO_PTR(UpdateResponseAPtr, UpdateResponse)
+
+static UpdateResponse* target(UpdateResponse* self) { return self; }
+static UpdateResponse* target(UpdateResponseAPtr* self) { return self->get(); }
+
+// The response's calls, exported for the response itself and for its holder.
+#define RESPONSE_CALLS(NAME) \
+  EXPORT StringVector* NAME##_GetColumns(NAME* self) { return new StringVector(target(self)->columns); } \
+  EXPORT int NAME##_GetEncoding(NAME* self) { return target(self)->encoding; } \
+  EXPORT void NAME##_SetEncoding(NAME* self, int encoding) { target(self)->encoding = encoding; } \
+  EXPORT int NAME##_GetReplyCode(NAME* self) { return target(self)->replyCode; } \
+  EXPORT char* NAME##_GetReplyText(NAME* self) { return copy(target(self)->replyText); } \
+  EXPORT int NAME##_HasNext(NAME* self) { return next(target(self)->row, target(self)->rows.size()); } \
+  EXPORT char* NAME##_GetString__SWIG_0(NAME* self, int columnIndex) { \
+    return guarded<char*>(NULL, [&] { return copy(target(self)->GetString(columnIndex)); }); } \
+  EXPORT char* NAME##_GetString__SWIG_1(NAME* self, const char* columnName) { \
+    return guarded<char*>(NULL, [&] { return copy(target(self)->GetString(columnName)); }); } \
+  DETAIL_CALLS(NAME, Error, errors, error) \
+  DETAIL_CALLS(NAME, Warning, warnings, warning) \
+  EXPORT int NAME##_GetWarningResponseRequired(NAME* self) { \
+    return guarded(0, [&] { return current(target(self)->warnings, target(self)->warning, "warning").responseRequired; }); }
+
+#define DETAIL_CALLS(NAME, KIND, ITEMS, CURSOR) \
+  EXPORT int NAME##_HasNext##KIND(NAME* self) { return next(target(self)->CURSOR, target(self)->ITEMS.size()); } \
+  EXPORT char* NAME##_Get##KIND##FieldName(NAME* self) { \
+    return guarded<char*>(NULL, [&] { return copy(current(target(self)->ITEMS, target(self)->CURSOR, #CURSOR).fieldName); }); } \
+  EXPORT int NAME##_Get##KIND##Number(NAME* self) { \
+    return guarded(0, [&] { return current(target(self)->ITEMS, target(self)->CURSOR, #CURSOR).number; }); } \
+  EXPORT int NAME##_Get##KIND##Offset(NAME* self) { \
+    return guarded(0, [&] { return current(target(self)->ITEMS, target(self)->CURSOR, #CURSOR).offset; }); } \
+  EXPORT char* NAME##_Get##KIND##Text(NAME* self) { \
+    return guarded<char*>(NULL, [&] { return copy(current(target(self)->ITEMS, target(self)->CURSOR, #CURSOR).text); }); }
+
+RESPONSE_CALLS(UpdateResponse)
+RESPONSE_CALLS(UpdateResponseAPtr)

@@ -9,6 +9,14 @@ static class Native {
   [DllImport("librets")]
   static extern void MetadataElement_SetAttribute(HandleRef element, string name, string value);
 
+  [DllImport("librets")]
+  static extern void UpdateResponse_Parse(HandleRef response, byte[] body, int length);
+
+  /// <summary>Loads a reply body, given as bytes, into the response.</summary>
+  public static void Load(UpdateResponse response, byte[] body) {
+    UpdateResponse_Parse(UpdateResponse.getCPtr(response), body, body.Length);
+  }
+
   /// <summary>Sets name, value pairs as attributes of the element.</summary>
   public static void SetAttributes(HandleRef element, params string[] namesAndValues) {
     for (int i = 0; i < namesAndValues.Length; i += 2)
