@@ -39,6 +39,17 @@ template <class T, class F> static T guarded(T fallback, F body) {
 
 static char* copy(const std::string& s) { return strdup(s.c_str()); }
 
+// Index errors follow the .NET list: an index outside the list or a negative index or count is out
+// of range, and an index and count that run past the end are an argument error.
+static void checkIndex(int index, int size) {
+  if (index < 0 || index >= size) throw std::out_of_range("index");
+}
+static void checkRange(int index, int count, int size) {
+  if (index < 0) throw std::out_of_range("index");
+  if (count < 0) throw std::out_of_range("count");
+  if (index + count > size) throw std::invalid_argument("index and count do not denote a valid range of elements");
+}
+
 // ---- Metadata elements ----
 
 enum MetadataType {
@@ -166,20 +177,10 @@ ELEMENT(MetadataColumnGroupTable)
 
 // ---- Metadata lists ----
 
-// A list is a vector of element pointers; it does not own its elements. Index errors follow the
-// .NET list: an index outside the list or a negative index or count is out of range, and an index
-// and count that run past the end are an argument error.
+// A list is a vector of element pointers; it does not own its elements.
 template <class T> struct List {
   typedef std::vector<T*> Vector;
 
-  static void checkIndex(int index, int size) {
-    if (index < 0 || index >= size) throw std::out_of_range("index");
-  }
-  static void checkRange(const Vector& v, int index, int count) {
-    if (index < 0) throw std::out_of_range("index");
-    if (count < 0) throw std::out_of_range("count");
-    if (index + count > (int)v.size()) throw std::invalid_argument("index and count do not denote a valid range of elements");
-  }
   static int indexOf(const Vector& v, T* value) {
     typename Vector::const_iterator found = std::find(v.begin(), v.end(), value);
     return found == v.end() ? -1 : (int)(found - v.begin());
@@ -215,11 +216,11 @@ template <class T> struct List {
     v->erase(v->begin() + index);
   }
   static Vector* getRange(Vector* v, int index, int count) {
-    checkRange(*v, index, count);
+    checkRange(index, count, (int)v->size());
     return new Vector(v->begin() + index, v->begin() + index + count);
   }
   static void removeRange(Vector* v, int index, int count) {
-    checkRange(*v, index, count);
+    checkRange(index, count, (int)v->size());
     v->erase(v->begin() + index, v->begin() + index + count);
   }
   static Vector* repeat(T* value, int count) {
@@ -227,11 +228,11 @@ template <class T> struct List {
     return new Vector(count, value);
   }
   static void reverse(Vector* v, int index, int count) {
-    checkRange(*v, index, count);
+    checkRange(index, count, (int)v->size());
     std::reverse(v->begin() + index, v->begin() + index + count);
   }
   static void setRange(Vector* v, int index, Vector* values) {
-    checkRange(*v, index, (int)values->size());
+    checkRange(index, (int)values->size(), (int)v->size());
     std::copy(values->begin(), values->end(), v->begin() + index);
   }
   static bool remove(Vector* v, T* value) {
@@ -301,7 +302,7 @@ EXPORT void delete_StringVector(StringVector* self) { delete self; }
 EXPORT int StringVector_size(StringVector* self) { return (int)self->size(); }
 EXPORT char* StringVector_getitem(StringVector* self, int index) {
   return guarded<char*>(NULL, [&] {
-    if (index < 0 || index >= (int)self->size()) throw std::out_of_range("index");
+    checkIndex(index, (int)self->size());
     return copy((*self)[index]);
   });
 }
