@@ -47,7 +47,7 @@ static void checkIndex(int index, int size) {
 static void checkRange(int index, int count, int size) {
   if (index < 0) throw std::out_of_range("index");
   if (count < 0) throw std::out_of_range("count");
-  if (index + count > size) throw std::invalid_argument("index and count do not denote a valid range of elements");
+  if (count > size - index) throw std::invalid_argument("index and count do not denote a valid range of elements");
 }
 
 // ---- Metadata elements ----

@@ -96,6 +96,7 @@ public class MetadataListTests {
     Assert.Throws<ArgumentOutOfRangeException>(() => list.Insert(3, a));
     Assert.Throws<ArgumentOutOfRangeException>(() => list.GetRange(0, -1));
     Assert.IsType<ArgumentException>(Record.Exception(() => list.GetRange(1, 2)));
+    Assert.IsType<ArgumentException>(Record.Exception(() => list.RemoveRange(1, int.MaxValue)));
     Assert.IsType<ArgumentException>(Record.Exception(() => list.SetRange(1, new MetadataLookupList(new[] { a, a }))));
     Assert.Throws<ArgumentOutOfRangeException>(() => new MetadataLookupList(-1));
     Assert.Throws<ArgumentOutOfRangeException>(() => MetadataLookupList.Repeat(a, -1));
