@@ -22,7 +22,7 @@ public class UpdateRequestTests {
 
       Assert.Equal(new[] { "ListPrice", "Status" }, holder.GetAllFields());
       Assert.Equal(("240000", "A", ""), (holder.GetField("ListPrice"), holder.GetField("Status"), holder.GetField("City")));
-      Assert.Equal(("7C", "Change", 2), (holder.GetDelimiter(), holder.GetUpdateType(), holder.GetValidateFlag()));
+      Assert.Equal(("7C", "Change", holder.VALIDATE_ONLY), (holder.GetDelimiter(), holder.GetUpdateType(), holder.GetValidateFlag()));
       Assert.Equal(new[] { "20401", "20402" }, holder.GetAllWarnings());
       Assert.Equal(("Yes", "No", ""), (holder.GetWarningResponse("20401"), holder.GetWarningResponse(20402), holder.GetWarningResponse(1)));
     }
